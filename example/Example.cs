@@ -4,15 +4,15 @@ using UnityEngine;
 
 // Plays the engine: frames of args[0] s render until a wait of args[1] s ends.
 new AFPSCounter().SendMessage("Awake");
-var camera = new AFPSRenderRecorder();
+var recorder = new AFPSRenderRecorder();
 var frame = float.Parse(args[0]);
 var wait = new WaitForSecondsUnscaled(float.Parse(args[1]));
 wait.Reset();
 while (wait.keepWaiting)
 {
-	camera.SendMessage("OnPreCull");
+	recorder.SendMessage("OnPreCull");
 	Time.unscaledTime += frame;
 	Time.realtimeSinceStartup += frame;
-	camera.SendMessage("OnPostRender");
+	recorder.SendMessage("OnPostRender");
 }
 System.Console.WriteLine(AFPSCounter.Instance.fpsCounter.renderTime + " ms rendered");
